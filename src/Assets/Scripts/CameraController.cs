@@ -1,0 +1,38 @@
+using UnityEngine;
+
+public partial class CameraController : MonoBehaviour {
+
+    
+    public CameraController()
+    {
+        turnSpeed = 4f;
+        e = Event.current;
+    }
+
+    private void Start()
+    {
+        offset = transform.position - player.transform.position;
+    }
+
+    private void Update()
+    {
+        transform.position = player.transform.position + offset;
+        
+        if (Input.GetKeyDown(KeyCode.Alpha1))
+        {
+            Application.LoadLevel("fatman running");
+        }
+        if (Input.GetKeyDown(KeyCode.Alpha2))
+        {
+            Application.LoadLevel("fatman running1");
+        }
+        if (Input.GetKeyDown(KeyCode.Alpha3))
+        {
+            Application.LoadLevel("fatman running2");
+        }
+        if (Input.GetKeyDown(KeyCode.Alpha4))
+        {
+            Application.LoadLevel("fatman running3");
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public partial class RisingPlatform : MonoBehaviour {
+    
+    public RisingPlatform()
+    {
+    }
+
+    private void Start()
+    {
+        offset = transform.position - second_platform.transform.position;
+    }
+
+    private void Update()
+    {
+        transform.position = transform.position + offset;
+    }
+}
