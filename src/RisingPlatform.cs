@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class RisingPlatform : MonoBehaviour {
+    public GameObject second_platform;
+    private Vector3 offset;
     
     public RisingPlatform()
     {

@@ -1,6 +1,10 @@
 using UnityEngine;
 
 public partial class CameraController : MonoBehaviour {
+    public GameObject player;
+    public float turnSpeed;
+    private Event e;
+    private Vector3 offset;
 
     
     public CameraController()
